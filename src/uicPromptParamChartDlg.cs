@@ -408,6 +408,16 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
             m_grid[LastRowIndex, CELL_NAME] = groupRow;
         }
 
+        private void GroupController_Executed(object sender, EventArgs e)
+        {
+            // The sender is the position of the group row that was clicked.
+            var row = ((Position)sender).Row;
+            var groupEntry = (uicPromptGroupEntry)m_grid[row, CELL_NAME].Value;
+            groupEntry.IsFolded = !groupEntry.IsFolded;
+            m_grid[row, CELL_NAME].Image = groupEntry.IsFolded ? Resources.GroupFolded : Resources.GroupUnfolded;
+            UpdateRowsVisibility();
+        }
+
         private void AddParamRow(uicPromptGroupEntry a_promptEntry)
         {
             CreateParamRow(a_promptEntry);

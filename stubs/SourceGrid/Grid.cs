@@ -175,15 +175,6 @@ namespace Veltelio.Postprocessor.Controls.SourceGrid
 			}
 		}
 
-		// Enter in an open editor first takes the focus back to the grid, so that the editor
-		// stores its value before the form's accept button runs.
-		protected override bool ProcessDialogKey( Keys a_keyData )
-		{
-			if( a_keyData == Keys.Enter && ContainsFocus && !Focused )
-				Focus();
-			return base.ProcessDialogKey( a_keyData );
-		}
-
 		protected override void OnResize( EventArgs e )
 		{
 			base.OnResize( e );

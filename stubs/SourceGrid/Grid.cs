@@ -23,7 +23,7 @@ namespace Veltelio.Postprocessor.Controls.SourceGrid
 
 	// When an editor opens: as its cell is clicked, on a double click, or on a typed key.
 	[Flags]
-	public enum EditableMode { None = 0, Focus = 1, DoubleClick = 2, AnyKey = 4 }
+	public enum EditableMode { Focus = 1, DoubleClick = 2, AnyKey = 4 }
 
 	public struct Position
 	{

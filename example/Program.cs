@@ -28,7 +28,9 @@ internal static class Program
 		{
 			goToLine.MaxLineValue = 250;
 			goToLine.Line = 12;
-			Console.WriteLine( "Go to line: " + goToLine.ShowDialog() + ", line " + goToLine.Line );
+			// Line reads the box as it was left, which may be empty after Cancel.
+			DialogResult result = goToLine.ShowDialog();
+			Console.WriteLine( "Go to line: " + result + ( result == DialogResult.OK ? ", line " + goToLine.Line : "" ) );
 		}
 
 		var coolant = new domParameterValueGroup { Type = eValueType.VARIABLE };

@@ -46,6 +46,7 @@ internal static class Program
 			new uicPromptGroupEntry( "Output", true ),
 			Parameter( "DWELL", "Dwell", new domParameterValueBase { Type = eValueType.SHOW }, 2, "Dwell in seconds." ),
 			Parameter( "NUMBERS", "Line numbers", new domParameterValueBase { Type = eValueType.BOOLEAN }, 1, "1 writes line numbers, 0 does not." ),
+			Parameter( "START", "Start time", new domParameterValueBase { Type = eValueType.TIME }, "08:30", "Time written at the top of the program." ),
 		};
 		using( var prompt = new uicPromptParamChartDlg( entries ) )
 		{

@@ -119,7 +119,7 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
             // parameter rows.
             if (m_promptEntryList != null && m_promptEntryList.Count > 0 && m_promptEntryList.First().IsGroup)
             {
-                m_nameCellView.Padding = new DevAge.Drawing.Padding(m_nameCellView.Padding.Left + 20, m_nameCellView.Padding.Right, m_nameCellView.Padding.Top, m_nameCellView.Padding.Bottom);
+                m_nameCellView.Padding = new DevAge.Drawing.Padding(m_nameCellView.Padding.Left + 20, m_nameCellView.Padding.Top, m_nameCellView.Padding.Right, m_nameCellView.Padding.Bottom);
                 m_groupController.Executed += GroupController_Executed;
             }
 
@@ -301,13 +301,13 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
         /// <returns></returns>
         private Type GetParamType(domParameterValueBase a_value)
         {
-            if (a_value.Type == eValueType.VARIABLE || a_value.Type == eValueType.GROUP)
+            if (a_value.Type == eValueType.VARIABLE || a_value.Type == eValueType.GROUP || a_value.Type == eValueType.TIME || a_value.Type == eValueType.TDATE)
                 return typeof(string);
             else if (a_value.Type == eValueType.BOOLEAN || a_value.Type == eValueType.SHOW)
                 return typeof(int);
             else if (a_value.Type == eValueType.REAL)
                 return typeof(double);
-            // TIME, TDATE and any other type not listed above map to null.
+            // Any other type maps to null.
             return null;
         }
 

@@ -64,6 +64,18 @@ public class PromptTests
 	}
 
 	[Fact]
+	public void TimeAndDateParametersAreEditedAsText()
+	{
+		var time = new domParameterBase { Id = "TIME", ParameterValue = new domParameterValueBase { Type = eValueType.TIME } };
+		var date = new domParameterBase { Id = "DATE", ParameterValue = new domParameterValueBase { Type = eValueType.TDATE } };
+		using( var dialog = new uicPromptParamChartDlg( new List<uicPromptGroupEntry> { new uicPromptParamEntry( time, "08:30", "" ), new uicPromptParamEntry( date, "2026-12-14", "" ) } ) )
+		{
+			Prompt( dialog, dialog.AcceptButton.PerformClick );
+			Assert.Equal( new object[] { new object[] { "TIME", "08:30" }, new object[] { "DATE", "2026-12-14" } }, dialog.PromptResult );
+		}
+	}
+
+	[Fact]
 	public void ClickOnAGroupRowFoldsAndUnfoldsItsParameters()
 	{
 		using( var dialog = Dialog( true ) )

@@ -262,11 +262,11 @@ namespace DevAge.Drawing
 {
 	public struct Padding
 	{
-		public Padding( int a_left, int a_right, int a_top, int a_bottom )
+		public Padding( int a_left, int a_top, int a_right, int a_bottom )
 		{
 			Left = a_left;
-			Right = a_right;
 			Top = a_top;
+			Right = a_right;
 			Bottom = a_bottom;
 		}
 

@@ -27,12 +27,12 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
 		{
 			get
 			{
-				return m_maxLineVlue;
+				return m_maxLineValue;
 			}
 
 			set
 			{
-				m_maxLineVlue = value;
+				m_maxLineValue = value;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
 			}
 		}
 
-		private int m_maxLineVlue = 1;
+		private int m_maxLineValue = 1;
 
 		private void m_btnOk_Click( object sender, EventArgs e )
 		{

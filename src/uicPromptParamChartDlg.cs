@@ -56,11 +56,11 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
         {
             InitializeComponent();
             var fontName = "Segoe UI";
-            Font fDefault = new Font(fontName, (float)8.25);
+            Font fDefault = new Font(fontName, 8.25f);
             // If the family is not installed, GDI+ substitutes another font and Name no longer
             // matches, so Tahoma is used instead.
             if (fDefault.Name != fontName)
-                fDefault = new Font("Tahoma", (float)8.25);
+                fDefault = new Font("Tahoma", 8.25f);
             m_btnOk.Font = fDefault;
             m_btnCancel.Font = fDefault;
             // ToolTip for errors shows while changing value to wrong one.
@@ -256,7 +256,7 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
                 m_tbText.Text = value;
                 // The height is the form font height times the line count. For example, a 13 px
                 // font and 3 lines give a height of 39.
-                m_tbText.Height = Convert.ToInt32(Font.Height*m_tbText.Lines.Length);
+                m_tbText.Height = Font.Height*m_tbText.Lines.Length;
             }
         }
 

@@ -175,7 +175,7 @@ namespace Veltelio.Postprocessor.Controls.uicDialogs
                 // Group rows and parameter rows both hold their uicPromptGroupEntry as the name
                 // cell value. The column header holds a string, so the cast gives null and the
                 // header row is skipped.
-                uicPromptGroupEntry rowData = m_grid[row.Index, 0].Value as uicPromptGroupEntry;
+                uicPromptGroupEntry rowData = m_grid[row.Index, CELL_NAME].Value as uicPromptGroupEntry;
                 if (rowData != null)
                 {
                     if (rowData.IsGroup)
